@@ -1,0 +1,16 @@
+using Newtonsoft.Json;
+using System.Data;
+
+namespace Miscelanea.Clases
+{
+    public class Convertidor
+    {
+        public DataSet JSONToDataSet(string json)
+        {
+            // Json.NET's DataSet converter expects an object whose properties are table-name
+            // arrays.
+            DataSet ds = JsonConvert.DeserializeObject<DataSet>(json);
+            return ds;
+        }
+    }
+}
