@@ -2,6 +2,7 @@ namespace Miscelanea
 {
     using Miscelanea.Clases;
     using Newtonsoft.Json;
+    using System;
     using System.Data;
     using Xunit;
 
@@ -25,5 +26,14 @@ namespace Miscelanea
         [Fact]
         public void JsonMalFormadoLanza() => Assert.ThrowsAny<JsonException>(() => Datos.JSONToDataSet("{\"a\":[{\"x\":1}"));
 
+        [Fact]
+        public void FechaUNIXRespetaKind()
+        {
+            Environment.SetEnvironmentVariable("TZ", "Europe/Madrid");
+            TimeZoneInfo.ClearCachedData();
+            var utc = new DateTime(1970, 1, 1, 0, 0, 0, 500, DateTimeKind.Utc);
+            Assert.Equal("0", Fecha.FechaUNIX(utc));
+            Assert.Equal("0", Fecha.FechaUNIX(utc.ToLocalTime()));
+        }
     }
 }
