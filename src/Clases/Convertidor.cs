@@ -9,8 +9,7 @@ namespace Miscelanea.Clases
         {
             // Json.NET's DataSet converter expects an object whose properties are table-name
             // arrays.
-            DataSet ds = JsonConvert.DeserializeObject<DataSet>(json);
-            return ds;
+            return JsonConvert.DeserializeObject<DataSet>(json);
         }
     }
 }
